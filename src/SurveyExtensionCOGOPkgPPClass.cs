@@ -1,0 +1,71 @@
+namespace ESRI.ArcGIS.SurveyPkgs{
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+using ESRI.ArcGIS.Display;
+using ESRI.ArcGIS.Framework;
+
+/// <summary>
+/// Settings page for the COGO package, implemented natively and exposed through the OLE
+/// IPropertyPage contract.
+/// </summary>
+[ComImport]
+[Guid("76B7E2AF-E8A2-11D5-9252-00508B48AE82")]
+[ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+public class SurveyExtensionCOGOPkgPPClass : 
+    SurveyExtensionCOGOPkgPP, 
+    IPropertyPage
+{
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void SetPageSite([MarshalAs(UnmanagedType.Interface), In] IPropertyPageSite pPageSite);
+
+	/// <summary>
+	/// The parent window handle arrives as a remotable handle, matching the wireHWND alias, not as
+	/// an IntPtr.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Activate([In, ComAliasName("ESRI.ArcGIS.Framework.wireHWND")] ref _RemotableHandle hWndParent, [In] ref tagRECT pRect, [In] int bModal);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Deactivate();
+
+	/// <summary>
+	/// Fills the page info structure the host uses for the tab title and size.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void GetPageInfo(out tagPROPPAGEINFO pPageInfo);
+
+	/// <summary>
+	/// The count describes the objects behind ppUnk, and only a single object reference is
+	/// marshalled here.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void SetObjects([In] uint cObjects, [In, MarshalAs(UnmanagedType.IUnknown)] ref object ppUnk);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Show([In] uint nCmdShow);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Move([In] ref tagRECT pRect);
+
+	/// <summary>
+	/// Declared void, so any dirty or clean status is carried by the COM HRESULT, not a return
+	/// value.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void IsPageDirty();
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Apply();
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Help([In, MarshalAs(UnmanagedType.LPWStr)] string pszHelpDir);
+
+	/// <summary>
+	/// Keyboard messages are offered to the page before the host handles them.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void TranslateAccelerator([In] ref tagMSG pMsg);
+}
+}
