@@ -262,6 +262,14 @@ namespace ESRI.ArcGIS.SurveyPkgs
         public virtual extern void RefreshData();
         #endregion
 
+        #region ITPSComputationEvents_Event Members
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event ITPSComputationEvents_OnAfterComputeEventHandler OnAfterCompute;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event ITPSComputationEvents_OnBeforeComputeEventHandler OnBeforeCompute;
+        #endregion
+
         #region ISurveyObject Members
         /// <summary>
         /// Explicit ISurveyObject implementations: calls made through an ISurveyObject reference

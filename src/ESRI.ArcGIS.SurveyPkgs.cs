@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.Geometry;
 using ESRI.ArcGIS.Geodatabase;
-using ESRI.ArcGIS.SurveyAnalysis;
-using ESRI.ArcGIS.SystemUI;
 using ESRI.ArcGIS.Display;
 using ESRI.ArcGIS.Carto;
-using ESRI.ArcGIS.CartoUI;
-using ESRI.ArcGIS.Editor;
 namespace ESRI.ArcGIS.SurveyPkgs
 {
 	///<summary>Listen for events on the interface IPointInToleranceConflictWindowEvents.</summary>

@@ -38,6 +38,30 @@ public class SurveyPointInToleranceCommandExtensionClass :
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void ResetConflicts();
 
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnWindowCreatedEventHandler OnWindowCreated;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnWindowDestroyedEventHandler OnWindowDestroyed;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnWindowRefreshedEventHandler OnWindowRefreshed;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnMouseMoveEventHandler OnMouseMove;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnMouseDownEventHandler OnMouseDown;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnMouseUpEventHandler OnMouseUp;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnKeyDownEventHandler OnKeyDown;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IPointInToleranceConflictWindowEvents_OnKeyUpEventHandler OnKeyUp;
+
 	public virtual extern string Name
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -32,6 +32,12 @@ public class SurveyPointMergeToolExtensionClass :
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Shutdown();
 
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event ISurveyPointMergeToolEvents_OnMergeStartedEventHandler OnMergeStarted;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event ISurveyPointMergeToolEvents_OnMergeFinishedEventHandler OnMergeFinished;
+
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void FireMergeStart();
 
