@@ -114,7 +114,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
         /// The SetAngleCorrection method sets the angle correction, a VARIANT.
         void SetAngleCorrection([In, MarshalAs(UnmanagedType.Struct)] object AngleCorrection);
 
-        /// The GetAngleCorrection method returns the angle correction in AngleCorrection and its unit.
+        /// The GetAngleCorrection method returns the angle correction in AngleCorrection, beside a scalar reference.
         [return: MarshalAs(UnmanagedType.Interface)]
         IScalarReference GetAngleCorrection([In, Out, MarshalAs(UnmanagedType.Struct)] ref object AngleCorrection);
     }
@@ -183,7 +183,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
         /// The FireMergeFinish method raises OnMergeFinished with the point attributes.
         void FireMergeFinish([In, Out] ref object[] PointAttributeArray, [In] int AttributeCount);
 
-        /// The GetMergedCoordinates method returns the merged coordinates in Coordinates, and their count.
+        /// The GetMergedCoordinates method returns the merged coordinates in Coordinates, beside an int result of the native side.
         int GetMergedCoordinates([In, Out, MarshalAs(UnmanagedType.Interface)] ref IArray Coordinates);
     }
 
