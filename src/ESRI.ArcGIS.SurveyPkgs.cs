@@ -157,7 +157,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -218,7 +218,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -269,7 +269,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -318,7 +318,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -367,7 +367,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -416,7 +416,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -465,7 +465,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -514,7 +514,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = (IPointInToleranceConflictWindowEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -642,7 +642,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					ISurveyPointMergeToolEvents_SinkHelper pSinkHelper = (ISurveyPointMergeToolEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -696,7 +696,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					ISurveyPointMergeToolEvents_SinkHelper pSinkHelper = (ISurveyPointMergeToolEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -819,7 +819,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					ITPSComputationEvents_SinkHelper pSinkHelper = (ITPSComputationEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -874,7 +874,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int aCnt = m_aEventSinkHelpers.Count;
+				int aCnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCnt; i++)
 				{
 					ITPSComputationEvents_SinkHelper pSinkHelper = (ITPSComputationEvents_SinkHelper) m_aEventSinkHelpers[i];

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using ESRI.ArcGIS.SurveyPkgs;
@@ -11,10 +13,12 @@ public class EventTests
 {
     // The runtime's part of a caller's +=: the provider that the _Event interface names, made
     // with the event source (Mono does not route += on a COM wrapper class itself).
-    static T Events<T>(object source)
+    static T Events<T>(object source) => (T)Events(typeof(T), source);
+
+    static object Events(Type eventInterface, object source)
     {
-        var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(ComEventInterfaceAttribute));
-        return (T)Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { source }, null);
+        var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
+        return Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { source }, null);
     }
 
     [Fact]
@@ -169,6 +173,27 @@ public class EventTests
         Assert.Equal(2, befores);
         events.OnBeforeCompute -= before;
         Assert.Empty(source.Sinks<ITPSComputationEvents>());
+    }
+
+    [Fact]
+    public void EveryRemoveIsIgnoredWhileNothingIsSubscribed()
+    {
+        foreach (var (eventInterface, sourceInterface) in new[] {
+            (typeof(ITPSComputationEvents_Event), typeof(ITPSComputationEvents)),
+            (typeof(ISurveyPointMergeToolEvents_Event), typeof(ISurveyPointMergeToolEvents)),
+            (typeof(IPointInToleranceConflictWindowEvents_Event), typeof(IPointInToleranceConflictWindowEvents)) })
+        {
+            var events = Events(eventInterface, new StandInEventSource(sourceInterface));
+            foreach (var e in eventInterface.GetEvents())
+            {
+                var parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType)).ToArray();
+                var handler = Expression.Lambda(e.EventHandlerType, Expression.Empty(), parameters).Compile();
+                e.RemoveEventHandler(events, handler); // before the first add
+                e.AddEventHandler(events, handler);
+                e.RemoveEventHandler(events, handler);
+                e.RemoveEventHandler(events, handler); // after the last remove
+            }
+        }
     }
 
     [Fact]
