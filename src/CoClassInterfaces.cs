@@ -18,7 +18,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
     [ComImport, GuidAttribute("94E749F8-E224-44A0-B401-0BC9C73A25FF"), CoClassAttribute(typeof(COGOToolsPPClass))]
     public interface COGOToolsPP : ESRI.ArcGIS.Framework.IPropertyPage { }
 
-    [ComImport, GuidAttribute("2990F126-CE46-4EEC-84E9-8105BD846267"), CoClassAttribute(typeof(FreeStationClass_2))]
+    [ComImport, GuidAttribute("2990F126-CE46-4EEC-84E9-8105BD846267"), CoClassAttribute(typeof(FreeStationClass))]
     public interface FreeStation : ESRI.ArcGIS.SurveyExt.IComputation, ITPSComputationEvents_Event { }
 
     [ComImport, GuidAttribute("AD421D9D-CBE9-4DBD-888A-F85DBBBD38A9"), CoClassAttribute(typeof(PointModelClass))]

@@ -15,7 +15,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
     [System.Runtime.InteropServices.Guid("C4E0B994-0753-4D96-AC77-012EEF02178A")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class FreeStationClass_2 : FreeStation, ESRI.ArcGIS.SurveyExt.IComputation, ITPSComputationEvents_Event, ITPSComputation, ITPSComputationSettings, ITPSComputationLimits, ITPSOrientation, ESRI.ArcGIS.SurveyExt.ISurveyObject, ITPSObjectName, ITPSObjectInfo
+    public class FreeStationClass : FreeStation, ESRI.ArcGIS.SurveyExt.IComputation, ITPSComputationEvents_Event, ITPSComputation, ITPSComputationSettings, ITPSComputationLimits, ITPSOrientation, ESRI.ArcGIS.SurveyExt.ISurveyObject, ITPSObjectName, ITPSObjectInfo
     {
         #region Properties
         /// <summary>
