@@ -114,13 +114,11 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint	pTmpConnectionPoint = null;
 			// The connection point is looked up by the identifier of the event interface that the
 			// sink helper implements, so these bytes must stay in step with
 			// IPointInToleranceConflictWindowEvents.
 			System.Guid eventsGuid = new System.Guid(new Byte[] {222,172,78,141,225,57,132,65,131,245,75,211,119,239,57,145});
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pTmpConnectionPoint);
-			m_ConnectionPoint   = pTmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event OnKeyUp
@@ -137,11 +135,9 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				// handlers there are three COM connections, and each helper has only one delegate
 				// set.
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
 				// The cookie returned by Advise is the only handle Unadvise accepts later, so it
 				// is kept on the helper that was advised.
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnKeyUpDelegate = value;
 				// The helper is recorded only after Advise has returned. If Advise throws, nothing
 				// is added and the lock is still released by the finally block.
@@ -202,9 +198,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnKeyDownDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -253,9 +247,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnMouseUpDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -302,9 +294,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnMouseDownDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -351,9 +341,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnMouseMoveDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -400,9 +388,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnWindowRefreshedDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -449,9 +435,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnWindowDestroyedDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -498,9 +482,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				IPointInToleranceConflictWindowEvents_SinkHelper pSinkHelper = new IPointInToleranceConflictWindowEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnWindowCreatedDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -605,12 +587,10 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		#region EventSinkHelper initialize/add/remove logic
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint	pTmpConnectionPoint = null;
 			// Identifies the ISurveyPointMergeToolEvents interface for FindConnectionPoint, and
 			// must match the interface ISurveyPointMergeToolEvents_SinkHelper implements.
 			System.Guid eventsGuid = new System.Guid(new Byte[] {40,145,10,222,133,133,95,74,186,46,33,62,193,219,151,6});
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pTmpConnectionPoint);
-			m_ConnectionPoint   = pTmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event OnMergeStarted
@@ -626,9 +606,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				// One helper and one COM connection are created per subscribed delegate, as with
 				// the other providers.
 				ISurveyPointMergeToolEvents_SinkHelper pSinkHelper = new ISurveyPointMergeToolEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnMergeStartedDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -680,9 +658,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				ISurveyPointMergeToolEvents_SinkHelper pSinkHelper = new ISurveyPointMergeToolEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnMergeFinishedDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -783,12 +759,10 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		#region EventSinkHelper initialize/add/remove logic
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint	pTmpConnectionPoint = null;
 			// Identifies the ITPSComputationEvents interface for FindConnectionPoint, and must
 			// match the interface the sink helper implements.
 			System.Guid eventsGuid = new System.Guid(new Byte[] {13,157,32,188,194,71,186,66,164,243,59,164,76,249,220,240});
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pTmpConnectionPoint);
-			m_ConnectionPoint   = pTmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#region Event OnAfterCompute
@@ -803,9 +777,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				// Each OnAfterCompute or OnBeforeCompute subscription is a separate advised helper
 				// carrying a single delegate.
 				ITPSComputationEvents_SinkHelper pSinkHelper = new ITPSComputationEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnAfterComputeDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -858,9 +830,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 				if (m_ConnectionPoint == null)
 					Init();
 				ITPSComputationEvents_SinkHelper pSinkHelper = new ITPSComputationEvents_SinkHelper();
-				int idx = 0;
-				m_ConnectionPoint.Advise(pSinkHelper, out idx);
-				pSinkHelper.m_dwCookie = idx;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnBeforeComputeDelegate = value;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
