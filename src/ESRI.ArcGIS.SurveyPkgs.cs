@@ -115,9 +115,8 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		private void Init()
 		{
 			// The connection point is looked up by the identifier of the event interface that the
-			// sink helper implements, so these bytes must stay in step with
-			// IPointInToleranceConflictWindowEvents.
-			System.Guid eventsGuid = new System.Guid(new Byte[] {222,172,78,141,225,57,132,65,131,245,75,211,119,239,57,145});
+			// sink helper implements.
+			System.Guid eventsGuid = typeof(IPointInToleranceConflictWindowEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
@@ -589,7 +588,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		{
 			// Identifies the ISurveyPointMergeToolEvents interface for FindConnectionPoint, and
 			// must match the interface ISurveyPointMergeToolEvents_SinkHelper implements.
-			System.Guid eventsGuid = new System.Guid(new Byte[] {40,145,10,222,133,133,95,74,186,46,33,62,193,219,151,6});
+			System.Guid eventsGuid = typeof(ISurveyPointMergeToolEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
@@ -761,7 +760,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 		{
 			// Identifies the ITPSComputationEvents interface for FindConnectionPoint, and must
 			// match the interface the sink helper implements.
-			System.Guid eventsGuid = new System.Guid(new Byte[] {13,157,32,188,194,71,186,66,164,243,59,164,76,249,220,240});
+			System.Guid eventsGuid = typeof(ITPSComputationEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

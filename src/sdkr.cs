@@ -120,8 +120,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
     /// <summary>
     /// This is the event interface of a TPS computation. Slot order and GUID must match the
-    /// native source, and the GUID the bytes that its event provider looks the connection point
-    /// up with.
+    /// native source. Its event provider looks the connection point up with this GUID.
     /// </summary>
     [ComImport, InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown), GuidAttribute("BC209D0D-47C2-42BA-A4F3-3BA44CF9DCF0"), TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface ITPSComputationEvents
@@ -140,8 +139,7 @@ namespace ESRI.ArcGIS.SurveyPkgs
 
     /// <summary>
     /// This is the event interface of the point merge tool. Slot order and GUID must match the
-    /// native source, and the GUID the bytes that its event provider looks the connection point
-    /// up with.
+    /// native source. Its event provider looks the connection point up with this GUID.
     /// </summary>
     [ComImport, InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown), GuidAttribute("DE0A9128-8585-4A5F-BA2E-213EC1DB9706"), TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface ISurveyPointMergeToolEvents
